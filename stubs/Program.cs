@@ -1,0 +1,23 @@
+// Starts the stand-in servers that replace the real services, which cannot be had here.
+namespace PCMobilityDataSync.StandIns
+{
+    using System;
+    using System.Configuration;
+    using System.Threading;
+
+    public static class Program
+    {
+        public static void Main()
+        {
+            var documentService = DocumentServiceStandIn.Open(new Uri(ConfigurationManager.AppSettings["DocumentServiceAddress"]));
+            Console.WriteLine("Document service stand-in at " + documentService.BaseAddresses[0]);
+            Console.WriteLine("Press Enter or Ctrl+C to stop.");
+            if (Console.ReadLine() == null)
+            {
+                // No console input (started in the background): run until the process is stopped.
+                Thread.Sleep(Timeout.Infinite);
+            }
+            documentService.Close();
+        }
+    }
+}
