@@ -9,6 +9,9 @@ namespace PCMobilityDataSync.StandIns
     {
         public static void Main()
         {
+            var dataServiceRoot = new Uri(ConfigurationManager.AppSettings["DataServiceRoot"]);
+            var dataService = new DataServiceStandIn(dataServiceRoot);
+            Console.WriteLine("Staging data service stand-in at " + dataServiceRoot);
             var documentService = DocumentServiceStandIn.Open(new Uri(ConfigurationManager.AppSettings["DocumentServiceAddress"]));
             Console.WriteLine("Document service stand-in at " + documentService.BaseAddresses[0]);
             Console.WriteLine("Press Enter or Ctrl+C to stop.");
@@ -18,6 +21,7 @@ namespace PCMobilityDataSync.StandIns
                 Thread.Sleep(Timeout.Infinite);
             }
             documentService.Close();
+            dataService.Dispose();
         }
     }
 }
